@@ -1,0 +1,26 @@
+namespace Test.Properties
+{
+	/// <summary>
+	/// strongly typed settings for the application
+	/// </summary>
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
+	internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+	{
+		/// <summary>
+		/// The default instance
+		/// </summary>
+		private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+		/// <summary>
+		/// Gets the default settings instance
+		/// </summary>
+		public static Settings Default
+		{
+			get
+			{
+				return defaultInstance;
+			}
+		}
+	}
+}
