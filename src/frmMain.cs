@@ -216,6 +216,13 @@ namespace Test
 			// initialize settings
 			this.lastButtonClicked = null;
 			this.Moves = 0;
+
+			// release the buttons of the last game and their fonts
+			foreach (Button button in this.gameButtons)
+			{
+				button.Font.Dispose();
+				button.Dispose();
+			}
 			this.gameButtons.Clear();
 			this.timer.Reset();
 
