@@ -29,7 +29,7 @@ namespace Test
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.pnlGameField = new System.Windows.Forms.Panel();
 			this.lblMoves = new System.Windows.Forms.Label();
-			this.tmrDisplayElaspsedTime = new System.Windows.Forms.Timer(this.components);
+			this.tmrDisplayElapsedTime = new System.Windows.Forms.Timer(this.components);
 			this.lblElapsedTime = new System.Windows.Forms.Label();
 			this.mainMenuStrip = new System.Windows.Forms.MenuStrip();
 			this.spielToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -71,10 +71,10 @@ namespace Test
 			this.lblMoves.TabIndex = 4;
 			this.lblMoves.Text = "Züge: 0";
 			// 
-			// tmrDisplayElaspsedTime
+			// tmrDisplayElapsedTime
 			// 
-			this.tmrDisplayElaspsedTime.Interval = 300;
-			this.tmrDisplayElaspsedTime.Tick += new System.EventHandler(this.tmrDisplayElaspsedTime_Tick);
+			this.tmrDisplayElapsedTime.Interval = 300;
+			this.tmrDisplayElapsedTime.Tick += new System.EventHandler(this.tmrDisplayElapsedTime_Tick);
 			// 
 			// lblElapsedTime
 			// 
@@ -245,7 +245,7 @@ namespace Test
 
 		private System.Windows.Forms.Panel pnlGameField;
 		private System.Windows.Forms.Label lblMoves;
-		private System.Windows.Forms.Timer tmrDisplayElaspsedTime;
+		private System.Windows.Forms.Timer tmrDisplayElapsedTime;
 		private System.Windows.Forms.Label lblElapsedTime;
 		private System.Windows.Forms.MenuStrip mainMenuStrip;
 		private System.Windows.Forms.ToolStripMenuItem spielToolStripMenuItem;

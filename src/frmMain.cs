@@ -496,7 +496,7 @@ namespace Test
 						if (!this.timer.IsRunning)
 						{
 							this.timer.Start();
-							this.tmrDisplayElaspsedTime.Start();
+							this.tmrDisplayElapsedTime.Start();
 						}
 
 						if (blankFound)
@@ -506,7 +506,7 @@ namespace Test
 
 							// stop stopwatch
 							this.timer.Stop();
-							this.tmrDisplayElaspsedTime.Stop();
+							this.tmrDisplayElapsedTime.Stop();
 
 							MessageBox.Show(this, "Sie haben gewonnen!", "Spiel vorbei", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						}
@@ -549,11 +549,11 @@ namespace Test
 		}
 
 		/// <summary>
-		/// Handles the Tick event of the tmrDisplayElaspsedTime control.
+		/// Handles the Tick event of the tmrDisplayElapsedTime control.
 		/// </summary>
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
-		private void tmrDisplayElaspsedTime_Tick(object sender, EventArgs e)
+		private void tmrDisplayElapsedTime_Tick(object sender, EventArgs e)
 		{
 			string currentTime = string.Empty;
 			// Only the Hours component of the elapsed time is shown.
