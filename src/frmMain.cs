@@ -161,7 +161,7 @@ namespace Test
 		/// </summary>
 		/// <param name="sender">The source of the event.</param>
 		/// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-		private void Form1_Load(object sender, EventArgs e)
+		private void frmMain_Load(object sender, EventArgs e)
 		{
 			this.LoadIndexFromFile();
 			this.StartNewGame(this.selectedIndex, false);
