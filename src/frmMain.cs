@@ -267,7 +267,7 @@ namespace Test
 			pnlGameField.Controls.Clear();
 			int y = top;
 			int x = left;
-			int index2 = 0;
+			int combinationIndex = 0;
 
 			// create game state
 			this.gameState = new int[dim][];
@@ -283,13 +283,13 @@ namespace Test
 				{
 					// Cells past the end of the combination get no button and hold the blank value
 					// 0. x only advances when a button is placed.
-					if (index2 <= this.currentCombination.Count - 1)
+					if (combinationIndex <= this.currentCombination.Count - 1)
 					{
 						Button button = new Button();
 						this.gameButtons.Add(button);
 						button.Click += this.btnNumber_Click;
-						this.gameState[i][j] = this.currentCombination[index2];
-						button.Text = this.currentCombination[index2++].ToString();
+						this.gameState[i][j] = this.currentCombination[combinationIndex];
+						button.Text = this.currentCombination[combinationIndex++].ToString();
 
 						// specify the font
 						float fontSize = fonts[index];
