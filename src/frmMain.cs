@@ -324,7 +324,7 @@ namespace Test
 
 			Button buttonSender = sender as Button;
 			// check the initial number
-			if (int.TryParse((sender as Button).Text, out number))
+			if (int.TryParse(buttonSender.Text, out number))
 			{
 				// determine direction
 				bool okay = false;
@@ -418,11 +418,11 @@ namespace Test
 						}
 
 						// increment moves
-						if (this.lastButtonClicked != sender as Button)
+						if (this.lastButtonClicked != buttonSender)
 						{
 							this.Moves++;
 						}
-						this.lastButtonClicked = sender as Button;
+						this.lastButtonClicked = buttonSender;
 
 						// check, if game is over!
 						int counter = 1;

@@ -66,7 +66,7 @@ namespace Test.Helper
                         if (i < n)
                         {
                             // Takes a snapshot, because seq is reshuffled on later passes.
-                            int[] num = (int[])seq.ToArray().Clone();
+                            int[] num = seq.ToArray();
                             int count = 0;
                             for (int j = 1; j < num.Length; j++)
                             {
