@@ -70,13 +70,11 @@ namespace Test.Helper
                             int count = 0;
                             for (int j = 1; j < num.Length; j++)
                             {
-                                int temp = num[j];
                                 // Counts earlier tiles larger than num[j]. When k equals j the
                                 // comparison is never true.
                                 for (int k = j; k >= 0; k--)
                                 {
-                                    int ptemp = num[k];
-                                    if (ptemp > temp)
+                                    if (num[k] > num[j])
                                     {
                                         count++;
                                     }
