@@ -34,7 +34,7 @@ namespace Test.Helper
         {
             int stateLength = dim * dim - 1;
             List<List<int>> sequences = new List<List<int>>();
-            List<List<int>> combination = new List<List<int>>();
+            List<List<int>> combinations = new List<List<int>>();
 
             for (int i = 1; i <= stateLength; i++)
             {
@@ -84,24 +84,24 @@ namespace Test.Helper
                             if (count % 2 == 0)
                             {
                                 // Opens a slot for the next result index.
-                                if (combination.Count == 0 || combination.Count - 1 < ind)
+                                if (combinations.Count == 0 || combinations.Count - 1 < ind)
                                 {
-                                    combination.Add(new List<int>());
+                                    combinations.Add(new List<int>());
                                 }
-                                combination[ind++].AddRange(num);
+                                combinations[ind++].AddRange(num);
                                 i++;
                                 stop = true;
                             }
                         }
                         else
                         {
-                            return combination;
+                            return combinations;
                         }
                     }
                 }
             }
 
-            return combination;
+            return combinations;
         }
     }
 }
